@@ -8,12 +8,8 @@ namespace Template {
     ** 此文件由工具生成，请不要直接修改!!
     **
     */
-    [System.Serializable]
-    [ProtoBuf.ProtoContract(Name = @"ExecutionUnit")]
     public partial class ExecutionUnit : TemplateBase, global::ProtoBuf.IExtensible
     {
-        [System.Serializable]
-        [ProtoBuf.ProtoContract(Name = @"ExecutionUnitEvent")]
         public partial class ExecutionUnitEvent : TemplateBase, global::ProtoBuf.IExtensible
         {
             public partial class EventJumpState : TemplateBase, global::ProtoBuf.IExtensible

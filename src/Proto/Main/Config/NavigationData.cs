@@ -5,8 +5,6 @@ using pb = global::ProtoBuf;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using Extension;
-using Base;
 
 namespace Template
 {

@@ -6,8 +6,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-using Extension;
-using Base;
 
 namespace Template
 {

@@ -1,0 +1,11 @@
+using System;
+
+namespace Common
+{
+	public class DataException : Exception
+	{
+		public DataException(string message) : base(message)
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Template
+{
+	public class TemplateBase
+	{
+	}
+}
