@@ -1,0 +1,6 @@
+public class CBankConfigEntry
+{
+    public string name;
+    public string navmeshName;
+    public bool localized;
+}

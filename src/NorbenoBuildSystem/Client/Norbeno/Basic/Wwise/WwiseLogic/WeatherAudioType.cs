@@ -1,0 +1,8 @@
+public enum WeatherAudioType
+{
+    None = 0,
+    Day,
+    Night,
+    Rain,
+    Snow,
+}
