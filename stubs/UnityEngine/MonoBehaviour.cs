@@ -1,7 +1,7 @@
 // Stand-in for Unity's engine (UnityEngine), which can't be had outside Unity: only what the game's scripts use.
 namespace UnityEngine
 {
-	public class MonoBehaviour
+	public class MonoBehaviour : Behaviour
 	{
 	}
 }

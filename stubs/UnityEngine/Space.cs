@@ -1,0 +1,9 @@
+// Stand-in for Unity's engine (UnityEngine), which can't be had outside Unity: only what the game's scripts use.
+namespace UnityEngine
+{
+	public enum Space
+	{
+		World,
+		Self
+	}
+}
