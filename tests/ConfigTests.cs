@@ -144,6 +144,7 @@ public class ConfigTests : IDisposable
 	public void DebugSettingsAreParsed()
 	{
 		DebugSettingParams settings = new DebugSettingParams();
+		settings.FullScreen = true;
 		Assert.True(settings.ParseFromXmlString("<DebugSetting><SkipUpdate value=\"true\"/><LocalData value=\"True\"/>"
 			+ "<LocalLua value=\"true\"/><ShortCut value=\"true\"/><ShowHUD value=\"true\"/><Is1080P value=\"true\"/>"
 			+ "<FullScreen value=\"yes\"/><FPSLimit value=\"30\"/></DebugSetting>"));
@@ -177,7 +178,7 @@ public class ConfigTests : IDisposable
 	}
 
 	[Fact]
-	public void MalformedInputGivesFalse()
+	public void MalformedInputOrMissingPortGivesFalse()
 	{
 		List<ServerInfo> servers = new List<ServerInfo>();
 		Assert.False(ServerInfo.ParseFromXmlString("<ServerList><Server name=\"East\" ip=\"localhost\"/></ServerList>", servers));

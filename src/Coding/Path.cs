@@ -4,7 +4,7 @@ namespace Template
 	{
 		public static string DataPath = "Data";
 
-		public const string LocaleFolder = "Locale";
+		private const string LocaleFolder = "Locale";
 
 		public static string GetFullBinPath()
 		{
