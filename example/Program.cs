@@ -1,9 +1,16 @@
 // The example start: it does the host's part that Unity and the game would do, and runs each job of the scripts.
+using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
+using LuaInterface;
 using Template;
 using UnityEngine;
+
+public interface IShop
+{
+	int Price(int count);
+}
 
 public class MoneyManager : BaseManager<MoneyManager, Money>
 {
@@ -78,6 +85,28 @@ public static class Program
 		PrintBanks("always", banks.List_AlwaysLoadingBank);
 		PrintBanks("non-map", banks.List_NonMapBank);
 		PrintBanks("map", banks.List_MapBank);
+
+		// Lua bridge: a function and a table that Bridge.lua returns, as the binder takes them off the Lua stack
+		using (NLua.Lua lua = new NLua.Lua())
+		{
+			byte[] script = FileImage.ReadAllBytes(System.IO.Path.Combine(dataFolder, "Bridge.lua"));
+			if (script == null)
+			{
+				System.Console.WriteLine("Bridge.lua: missing");
+			}
+			else if (lua.State.DoString(Encoding.UTF8.GetString(script)))
+			{
+				System.Console.WriteLine("Bridge.lua: {0}", lua.State.ToString(-1));
+			}
+			else
+			{
+				ObjectTranslator translator = new ObjectTranslator(lua);
+				Func<int, int, int> multiply = (Func<int, int, int>)new DelegateGenerator(translator, typeof(Func<int, int, int>)).extractGenerated(lua.State.Handle, -2);
+				IShop shop = (IShop)new ClassGenerator(translator, typeof(IShop)).extractGenerated(lua.State.Handle, -1);
+				System.Console.WriteLine("Bridge.lua: function(6, 7) {0}, function(3, 4) {1}, table Price(3) {2}, table Price(10) {3}",
+					multiply(6, 7), multiply(3, 4), shop.Price(3), shop.Price(10));
+			}
+		}
 
 		// AQUAS water scripts
 		GameObject mainCamera = new GameObject();
