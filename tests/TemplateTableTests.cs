@@ -9,9 +9,9 @@ using Xunit;
 
 public class MoneyManager : BaseManager<MoneyManager, Money>
 {
-	public void Load()
+	public void Load(bool isClearOldData = true)
 	{
-		LoadFromBin("Money.data");
+		LoadFromBin("Money.data", isClearOldData);
 	}
 }
 
@@ -88,6 +88,19 @@ public class TemplateTableTests : IDisposable
 		manager.ParseTemplateAll(true);
 		Assert.Empty(manager.GetTemplateDataMap());
 		Assert.Equal("Copper", manager.GetTemplate(2).Name);
+	}
+
+	[Fact]
+	public void IdMissedBeforeMoreDataIsLoadedIsFoundAfter()
+	{
+		WriteMoneyTable((1, new Money { Id = 1, Name = "Gold" }));
+		MoneyManager.Instance.Load();
+		Assert.Null(MoneyManager.Instance.GetTemplate(2));
+
+		WriteMoneyTable((2, new Money { Id = 2, Name = "Silver" }));
+		MoneyManager.Instance.Load(false);
+
+		Assert.Equal("Silver", MoneyManager.Instance.GetTemplate(2).Name);
 	}
 
 	[Fact]

@@ -177,6 +177,7 @@ namespace Template
 					{
 						throw new DataException(NorbenoText.Format("重复的 {0} ID({1})", typeof(TTemplate).Name, key));
 					}
+					TemplateMap.Remove(key);
 					TemplateDataMap.Add(key, array2);
 					num += array2.Length + 8;
 				}
