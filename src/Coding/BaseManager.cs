@@ -74,9 +74,8 @@ namespace Template
 			{
 				using (MemoryStream input = new MemoryStream(buffer))
 				{
-					TTemplate val = Deserialize(input);
-					TemplateMap[tid] = val;
-					result = val;
+					result = Deserialize(input);
+					TemplateMap[tid] = result;
 				}
 			}
 			return result;
@@ -89,12 +88,11 @@ namespace Template
 
 		public void ParseTemplateAll(bool bCleanData = false)
 		{
-			foreach (KeyValuePair<int, byte[]> allData in TemplateDataMap)
+			foreach (KeyValuePair<int, byte[]> entry in TemplateDataMap)
 			{
-				using (MemoryStream input = new MemoryStream(allData.Value))
+				using (MemoryStream input = new MemoryStream(entry.Value))
 				{
-					TTemplate value = Deserialize(input);
-					TemplateMap[allData.Key] = value;
+					TemplateMap[entry.Key] = Deserialize(input);
 				}
 			}
 			if (bCleanData)
@@ -147,44 +145,44 @@ namespace Template
 			{
 				path = System.IO.Path.Combine(Path.GetFullLocalePath(), filePathName);
 			}
-			byte[] array = null;
+			byte[] fileData = null;
 			try
 			{
-				array = Util.ReadFile(path);
+				fileData = Util.ReadFile(path);
 			}
 			catch (Exception ex)
 			{
 				NorbenoDebuger.LogWarningFormat("Exception in LoadFromBin: {0}!", ex.Message);
-				array = null;
+				fileData = null;
 			}
-			if (array == null)
+			if (fileData == null)
 			{
 				return;
 			}
-			MemoryStream memoryStream = new MemoryStream(array);
+			MemoryStream memoryStream = new MemoryStream(fileData);
 			try
 			{
-				int num = 0;
+				int offset = 0;
 				ReadHeader(memoryStream, out HeaderVersion, out HeaderData);
-				num = 8;
-				while (num < memoryStream.Length)
+				offset = 8;
+				while (offset < memoryStream.Length)
 				{
 					int key = Util.ReadInt32(memoryStream);
-					int num2 = Util.ReadInt32(memoryStream);
-					byte[] array2 = new byte[num2];
-					memoryStream.Read(array2, 0, num2);
+					int length = Util.ReadInt32(memoryStream);
+					byte[] templateData = new byte[length];
+					memoryStream.Read(templateData, 0, length);
 					if (TemplateDataMap.ContainsKey(key))
 					{
 						throw new DataException(NorbenoText.Format("重复的 {0} ID({1})", typeof(TTemplate).Name, key));
 					}
 					TemplateMap.Remove(key);
-					TemplateDataMap.Add(key, array2);
-					num += array2.Length + 8;
+					TemplateDataMap.Add(key, templateData);
+					offset += templateData.Length + 8;
 				}
 			}
-			catch (EndOfStreamException ex2)
+			catch (EndOfStreamException ex)
 			{
-				NorbenoDebuger.LogErrorFormat("The length of data file {0} is error, {1}", path, ex2.Message);
+				NorbenoDebuger.LogErrorFormat("The length of data file {0} is error, {1}", path, ex.Message);
 			}
 			catch (IOException)
 			{
